@@ -57,7 +57,7 @@ namespace MabinogiLauncherMover
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "VerInfo";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "バージョン情報";
             this.Load += new System.EventHandler(this.VerInfo_Load);
             this.ResumeLayout(false);
