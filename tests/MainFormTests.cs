@@ -11,9 +11,21 @@ namespace MabinogiLauncherMover.Tests
     {
         const string KeyPath = @"SOFTWARE\Nexon\Mabinogi";
 
+        static Control Field(Form form, string field)
+        {
+            return (Control)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
         static string Text(Form form, string field)
         {
-            return ((Control)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text;
+            return Field(form, field).Text;
+        }
+
+        static void AssertFields(Form form, string launcher, string root, string icon)
+        {
+            Assert.Equal(launcher, Text(form, "launcherPathText"));
+            Assert.Equal(root, Text(form, "rootPathText"));
+            Assert.Equal(icon, Text(form, "iconPathText"));
         }
 
         static MainForm Loaded()
@@ -34,9 +46,7 @@ namespace MabinogiLauncherMover.Tests
             }
             using (MainForm form = Loaded())
             {
-                Assert.Equal("/games/launcher.exe", Text(form, "launcherPathText"));
-                Assert.Equal("/games", Text(form, "rootPathText"));
-                Assert.Equal("/games/icon.ico,0", Text(form, "iconPathText"));
+                AssertFields(form, "/games/launcher.exe", "/games", "/games/icon.ico,0");
             }
         }
 
@@ -46,9 +56,7 @@ namespace MabinogiLauncherMover.Tests
             Registry.LocalMachine.DeleteSubKeyTree(KeyPath, false);
             using (MainForm form = Loaded())
             {
-                Assert.Equal("NULL", Text(form, "launcherPathText"));
-                Assert.Equal("", Text(form, "rootPathText"));
-                Assert.Equal("NULL", Text(form, "iconPathText"));
+                AssertFields(form, "NULL", "", "NULL");
             }
         }
 
@@ -57,7 +65,7 @@ namespace MabinogiLauncherMover.Tests
         {
             using (MainForm form = new MainForm())
             {
-                Control launcher = (Control)typeof(MainForm).GetField("launcherPathText", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Control launcher = Field(form, "launcherPathText");
                 launcher.Text = "/games/launcher.exe";
                 Assert.Equal("/games", Text(form, "rootPathText"));
                 Assert.Equal("/games/launcher.exe,0", Text(form, "iconPathText"));
