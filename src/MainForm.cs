@@ -43,6 +43,7 @@ namespace MabinogiLauncherMover
                 rootPathText.Text = System.IO.Path.GetDirectoryName(opendialog.FileName);
                 iconPathText.Text = opendialog.FileName + ",0";
             }
+            opendialog.Dispose();
 
         }
 

@@ -45,6 +45,8 @@ namespace MabinogiLauncherMover
             RegistryKey regkey = Registry.LocalMachine.CreateSubKey(keypath);
             //値を変更する
             regkey.SetValue(key, data);
+            //キーを閉じる
+            regkey.Close();
 
         }
     }

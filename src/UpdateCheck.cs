@@ -82,6 +82,8 @@ namespace MabinogiLauncherMover
         //非同期呼び出しが終了した時に呼び出される
         private void CallbackMethod(IAsyncResult ar)
         {
+            ((SearchAsyncDelegate)ar.AsyncState).EndInvoke(ar);
+
             // This runs on the worker thread after updatecheck returns. A failed download leaves
             // updateinfo at 0, so only the error shows. Read failures show nothing.
             if (downloadinfo == 1)
@@ -93,7 +95,7 @@ namespace MabinogiLauncherMover
             {
                 MessageBox.Show("アップデートがあります", "お知らせ", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                File.Delete("version.txt");
+                File.Delete(new IniFileHandler().GetAppPath() + @"\version.txt");
                 Program.updatenum = 1;
             }
         }
