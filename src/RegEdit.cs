@@ -12,19 +12,17 @@ namespace MabinogiLauncherMover
         // レジストリの実態をゲットして返す
         internal string getReg(string keypath, string key)
         {
-            string regpath = keypath;
-            string regkey = key;
             string data;
 
             try
             {
 
                 //キーを開く
-                RegistryKey regkey1 = Registry.LocalMachine.OpenSubKey(regpath);
+                RegistryKey regkey = Registry.LocalMachine.OpenSubKey(keypath);
                 //値を取得する
-                data = (string)regkey1.GetValue(regkey);
+                data = (string)regkey.GetValue(key);
                 //キーを閉じる
-                regkey1.Close();
+                regkey.Close();
 
                 return data;
             }
