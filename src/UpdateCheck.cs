@@ -41,7 +41,7 @@ namespace MabinogiLauncherMover
                 {
                     wc.DownloadFile(
                     "http://updates.example/MabiLauncherMover/version.txt",
-                    @inifile.GetAppPath() + @"\version.txt");
+                    inifile.GetAppPath() + @"\version.txt");
                 }
             }
             catch (WebException)
